@@ -1,0 +1,13 @@
+using Agilent.B1500.DataModels;
+using Agilent.B1500.Instrumentation.Models.Spa.Functions.ServiceInterface;
+
+namespace Agilent.B1500.Instrumentation.Models.LormeTix.Functions.ServiceInterface
+{
+    public interface IHpSmu8ABIOffsetCancelItem : ISmuZeroCancelItem
+    {
+        /// <summary>
+        /// Only the 1 nA range offset is cancelled for this unit type.
+        /// </summary>
+        IQualifiedDouble Offset1nARange { get; }
+    }
+}
