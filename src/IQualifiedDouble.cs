@@ -1,0 +1,7 @@
+namespace Agilent.B1500.DataModels
+{
+    public interface IQualifiedDouble
+    {
+        double Value { get; }
+    }
+}
