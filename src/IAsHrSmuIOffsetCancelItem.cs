@@ -1,5 +1,4 @@
 using Agilent.B1500.DataModels;
-using Agilent.B1500.Instrumentation.Models.Spa.Intrinsics.ServiceInterface;
 using Agilent.B1500.Instrumentation.Models.Spa.Functions.ServiceInterface;
 
 namespace Agilent.B1500.Instrumentation.Models.LormeTix.Functions.ServiceInterface
